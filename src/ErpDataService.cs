@@ -7,6 +7,77 @@ namespace Velnera.Common.ErpDataWS
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ErpDataServiceSoap", Namespace="http://tempuri.org/")]
+    public partial class ErpDataService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetSCDMLListCountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetProductListCountOperationCompleted;
+        
+        public ErpDataService() {
+            this.Url = "http://localhost:8080/ErpDataService.asmx";
+        }
+        
+        public event GetSCDMLListCountCompletedEventHandler GetSCDMLListCountCompleted;
+        
+        public event GetProductListCountCompletedEventHandler GetProductListCountCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetSCDMLListCount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetSCDMLListCount(QueryScdDTO query) {
+            object[] results = this.Invoke("GetSCDMLListCount", new object[] {
+                        query});
+            return ((int)(results[0]));
+        }
+        
+        public void GetSCDMLListCountAsync(QueryScdDTO query) {
+            this.GetSCDMLListCountAsync(query, null);
+        }
+        
+        public void GetSCDMLListCountAsync(QueryScdDTO query, object userState) {
+            if ((this.GetSCDMLListCountOperationCompleted == null)) {
+                this.GetSCDMLListCountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSCDMLListCountOperationCompleted);
+            }
+            this.InvokeAsync("GetSCDMLListCount", new object[] {
+                        query}, this.GetSCDMLListCountOperationCompleted, userState);
+        }
+        
+        private void OnGetSCDMLListCountOperationCompleted(object arg) {
+            if ((this.GetSCDMLListCountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSCDMLListCountCompleted(this, new GetSCDMLListCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetProductListCount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetProductListCount(QueryDTO query) {
+            object[] results = this.Invoke("GetProductListCount", new object[] {
+                        query});
+            return ((int)(results[0]));
+        }
+        
+        public void GetProductListCountAsync(QueryDTO query) {
+            this.GetProductListCountAsync(query, null);
+        }
+        
+        public void GetProductListCountAsync(QueryDTO query, object userState) {
+            if ((this.GetProductListCountOperationCompleted == null)) {
+                this.GetProductListCountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetProductListCountOperationCompleted);
+            }
+            this.InvokeAsync("GetProductListCount", new object[] {
+                        query}, this.GetProductListCountOperationCompleted, userState);
+        }
+        
+        private void OnGetProductListCountOperationCompleted(object arg) {
+            if ((this.GetProductListCountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetProductListCountCompleted(this, new GetProductListCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18033")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1144,6 +1215,9 @@ namespace Velnera.Common.ErpDataWS
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
+    public delegate void GetSCDMLListCountCompletedEventHandler(object sender, GetSCDMLListCountCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetSCDMLListCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1162,6 +1236,9 @@ namespace Velnera.Common.ErpDataWS
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
+    public delegate void GetProductListCountCompletedEventHandler(object sender, GetProductListCountCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
