@@ -25,7 +25,7 @@ namespace Velnera.Common.Tests
             };
             QueryScdDTO query = new QueryScdDTO { GSDM = "01", CZYDM = "0001", rqfm = new DateTime(2026, 1, 1), rqto = new DateTime(2026, 1, 31) };
             ErpDataService service = new ErpDataService();
-            using (ErpDataStub.Start(Serve(service), data)) {
+            using (ErpDataStub.Start(PointAtFreePort(service), data)) {
                 Assert.Equal(3, service.GetSCDMLListCount(query));
 
                 TaskCompletionSource<GetSCDMLListCountCompletedEventArgs> completed = new TaskCompletionSource<GetSCDMLListCountCompletedEventArgs>();
@@ -47,7 +47,7 @@ namespace Velnera.Common.Tests
             };
             QueryDTO query = new QueryDTO { ProductName = "Amoxicillin", Modal = "", ManufacturerName = "North" };
             ErpDataService service = new ErpDataService();
-            using (ErpDataStub.Start(Serve(service), data)) {
+            using (ErpDataStub.Start(PointAtFreePort(service), data)) {
                 Assert.Equal(3, service.GetProductListCount(query));
 
                 query.Modal = "0.25g";
@@ -61,7 +61,7 @@ namespace Velnera.Common.Tests
         [Fact]
         public async Task GetSCDMLListCountAsyncHandsAFailedCallToTheCompletedEvent() {
             ErpDataService service = new ErpDataService();
-            Serve(service);
+            PointAtFreePort(service);
             TaskCompletionSource<GetSCDMLListCountCompletedEventArgs> completed = new TaskCompletionSource<GetSCDMLListCountCompletedEventArgs>();
             service.GetSCDMLListCountCompleted += (sender, e) => completed.SetResult(e);
             service.GetSCDMLListCountAsync(new QueryScdDTO());
@@ -72,7 +72,7 @@ namespace Velnera.Common.Tests
         }
 
         // Points the service at a free loopback port and answers the listener prefix for that port.
-        private static string Serve(ErpDataService service) {
+        private static string PointAtFreePort(ErpDataService service) {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
